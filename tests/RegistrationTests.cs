@@ -32,9 +32,9 @@ namespace WindowsApplication1.Tests
                 + "      <Path>.\\" + name + ".dll</Path>\n   </Launch.Addon>\n";
         }
 
-        private string Folder(string sim)
+        private string Folder(string folder)
         {
-            return Directory.CreateDirectory(Path.Combine(appData, sim)).FullName;
+            return Directory.CreateDirectory(Path.Combine(appData, folder)).FullName;
         }
 
         private void Run(string sim, string addon)

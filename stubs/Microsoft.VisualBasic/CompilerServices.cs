@@ -6,17 +6,13 @@ namespace Microsoft.VisualBasic.CompilerServices
 {
     public sealed class ProjectData
     {
-        [ThreadStatic]
-        private static Exception projectError;
-
+        // Nothing in src/ reads the error that these record, so they keep none.
         public static void SetProjectError(Exception ex)
         {
-            projectError = ex;
         }
 
         public static void ClearProjectError()
         {
-            projectError = null;
         }
     }
 
