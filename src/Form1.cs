@@ -132,7 +132,7 @@ namespace WindowsApplication1
             {
                 var withBlock = MyProject.Computer.FileSystem;
                 string temp = withBlock.GetTempFileName().Trim();
-                StreamWriter tempFile = withBlock.OpenTextFileWriter(temp, false);
+                StreamWriter tempFile = withBlock.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
                 if (withBlock.FileExists(filePath.Trim()) == false)
                 {
                     StreamWriter writer = withBlock.OpenTextFileWriter(filePath.Trim(), false);
@@ -148,7 +148,7 @@ namespace WindowsApplication1
                     writer.Close();
                 }
 
-                using (var sr = withBlock.OpenTextFileReader(filePath.Trim(), Encoding.ASCII))
+                using (var sr = withBlock.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
                 {
                 while (sr.EndOfStream == false)
                 {
@@ -199,7 +199,7 @@ namespace WindowsApplication1
                     {
                         var withBlock1 = MyProject.Computer.FileSystem;
                         string temp = withBlock1.GetTempFileName().Trim();
-                        StreamWriter tempFile = withBlock1.OpenTextFileWriter(temp, false);
+                        StreamWriter tempFile = withBlock1.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
                         if (withBlock1.FileExists(filePath.Trim()) == false)
                         {
                             StreamWriter writer = withBlock1.OpenTextFileWriter(filePath.Trim(), false);
@@ -215,7 +215,7 @@ namespace WindowsApplication1
                             writer.Close();
                         }
 
-                        using (var sr = withBlock1.OpenTextFileReader(filePath.Trim(), Encoding.ASCII))
+                        using (var sr = withBlock1.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
                         {
                         while (sr.EndOfStream == false)
                         {

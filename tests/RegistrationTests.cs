@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using Xunit;
 
 namespace WindowsApplication1.Tests
@@ -68,12 +69,12 @@ namespace WindowsApplication1.Tests
         public void AddsTheAddonBeforeTheEndAndKeepsThePreviousFileAsBackup()
         {
             string fsx = Folder("Microsoft/FSX");
-            string previous = Skeleton + Entry("OtherAddon") + End;
-            File.WriteAllText(Path.Combine(fsx, "dll.xml"), previous);
+            string previous = Skeleton + Entry("CaféAddon") + End;
+            File.WriteAllText(Path.Combine(fsx, "dll.xml"), previous, Encoding.Latin1);
             File.WriteAllText(Path.Combine(fsx, "dll.xml.bak"), "older backup");
             Run("FSX", "BetaAddon");
-            Assert.Equal(previous, File.ReadAllText(Path.Combine(fsx, "dll.xml.bak")));
-            Assert.Equal(Skeleton + Entry("OtherAddon") + "\n" + Entry("BetaAddon") + End, File.ReadAllText(Path.Combine(fsx, "dll.xml")));
+            Assert.Equal(previous, File.ReadAllText(Path.Combine(fsx, "dll.xml.bak"), Encoding.Latin1));
+            Assert.Equal(Skeleton + Entry("CaféAddon") + "\n" + Entry("BetaAddon") + End, File.ReadAllText(Path.Combine(fsx, "dll.xml"), Encoding.Latin1));
         }
 
         [Fact]

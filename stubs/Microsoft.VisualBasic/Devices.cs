@@ -31,6 +31,11 @@ namespace Microsoft.VisualBasic.MyServices
             return new StreamWriter(file, append);
         }
 
+        public StreamWriter OpenTextFileWriter(string file, bool append, Encoding encoding)
+        {
+            return new StreamWriter(file, append, encoding);
+        }
+
         public StreamReader OpenTextFileReader(string file, Encoding encoding)
         {
             return new StreamReader(file, encoding);
