@@ -183,8 +183,8 @@ namespace WindowsApplication1
                         withBlock.DeleteFile(filePath.Trim()+".bak".Trim());
                     withBlock.RenameFile(filePath.Trim(), "dll.xml.bak");
                     withBlock.CopyFile(temp, (withBlock.GetParentPath(filePath) + "\\dll.xml".Trim()));
-                    withBlock.DeleteFile(temp);
                 }
+                withBlock.DeleteFile(temp);
                 }
 
 
@@ -250,8 +250,8 @@ namespace WindowsApplication1
                                 withBlock1.DeleteFile(filePath.Trim() + ".bak".Trim());
                             withBlock1.RenameFile(filePath.Trim(), "dll.xml.bak");
                             withBlock1.CopyFile(temp, (withBlock1.GetParentPath(filePath) + "\\dll.xml".Trim()));
-                            withBlock1.DeleteFile(temp);
                         }
+                        withBlock1.DeleteFile(temp);
                     }
                 }
 
