@@ -71,55 +71,55 @@ namespace WindowsApplication1
         {
             string path = "";
             bool found;
-            string additionalPath;
-            string commonApp = "";
+            string simulator;
+            string simFolder = "";
             int i = 0;
-            string arg = "";
-            additionalPath = "";
+            string addonName = "";
+            simulator = "";
             foreach (var argument in My.MyProject.Application.CommandLineArgs)
             {
                 if (i == 0)
-                    additionalPath = argument;
+                    simulator = argument;
                 if (i == 1)
-                    arg = argument;
+                    addonName = argument;
                 i = (i + 1);
             }
 
-            if (string.Compare(additionalPath,"FSX",false)==0)
+            if (string.Compare(simulator,"FSX",false)==0)
             {
                 path = @"\Microsoft\FSX\dll.xml";
-                commonApp = @"\Microsoft\FSX";
+                simFolder = @"\Microsoft\FSX";
             }
-            if (string.Compare(additionalPath,"P3D",false) == 0)
+            if (string.Compare(simulator,"P3D",false) == 0)
             {
                 path = @"\Lockheed Martin\Prepar3D\dll.xml";
-                commonApp = @"\Lockheed Martin\Prepar3D";
+                simFolder = @"\Lockheed Martin\Prepar3D";
             }
-            if (string.Compare(additionalPath,"P3DV2",false) == 0)
+            if (string.Compare(simulator,"P3DV2",false) == 0)
             {
                 path = @"\Lockheed Martin\Prepar3D v2\dll.xml";
-                commonApp = @"\Lockheed Martin\Prepar3D v2";
+                simFolder = @"\Lockheed Martin\Prepar3D v2";
             }
-            if (string.Compare(additionalPath,"P3DV3",false) == 0)
+            if (string.Compare(simulator,"P3DV3",false) == 0)
             {
                 path = @"\Lockheed Martin\Prepar3D v3\dll.xml";
-                commonApp = @"\Lockheed Martin\Prepar3D v3";
+                simFolder = @"\Lockheed Martin\Prepar3D v3";
             }
-            if (string.Compare(additionalPath,"STEAM",false) == 0)
+            if (string.Compare(simulator,"STEAM",false) == 0)
             {
                 path = @"\Microsoft\FSX-SE\dll.xml";
-                commonApp = @"\Microsoft\FSX-SE";
+                simFolder = @"\Microsoft\FSX-SE";
             }
-            if (string.Compare(additionalPath,"P3DV4",false) == 0)
+            if (string.Compare(simulator,"P3DV4",false) == 0)
             {
                 path = @"\Lockheed Martin\Prepar3D v4\dll.xml";
-                commonApp = @"\Lockheed Martin\Prepar3D v4";
+                simFolder = @"\Lockheed Martin\Prepar3D v4";
             }
             string filePath = "";
             found = false;
             filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             filePath += (path.Trim());
-            string directory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + commonApp.Trim();
+            string directory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + simFolder.Trim();
             if (Directory.Exists(directory) == false)
             {
                 Close();
@@ -130,12 +130,12 @@ namespace WindowsApplication1
             try
             {
             {
-                var withBlock = MyProject.Computer.FileSystem;
-                string temp = withBlock.GetTempFileName().Trim();
-                StreamWriter tempFile = withBlock.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
-                if (withBlock.FileExists(filePath.Trim()) == false)
+                var fileSystem = MyProject.Computer.FileSystem;
+                string temp = fileSystem.GetTempFileName().Trim();
+                StreamWriter tempFile = fileSystem.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
+                if (fileSystem.FileExists(filePath.Trim()) == false)
                 {
-                    StreamWriter writer = withBlock.OpenTextFileWriter(filePath.Trim(), false);
+                    StreamWriter writer = fileSystem.OpenTextFileWriter(filePath.Trim(), false);
                     writer.WriteLine("<?xml version=\"1.0\" encoding=\"Windows-1252\"?>");
                     writer.WriteLine("");
                     writer.WriteLine("<SimBase.Document Type=\"Launch\" version=\"1,0\">");
@@ -148,12 +148,12 @@ namespace WindowsApplication1
                     writer.Close();
                 }
 
-                using (var sr = withBlock.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
+                using (var sr = fileSystem.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
                 {
                 while (sr.EndOfStream == false)
                 {
                     line = sr.ReadLine();
-                    if (line.Contains(arg))
+                    if (line.Contains(addonName))
                     {
                         found = true;
                     }
@@ -162,9 +162,9 @@ namespace WindowsApplication1
                     {
                         tempFile.WriteLine("");
                         tempFile.WriteLine("   <Launch.Addon>");
-                        tempFile.WriteLine("      <Name>" + arg + "</Name>");
+                        tempFile.WriteLine("      <Name>" + addonName + "</Name>");
                         tempFile.WriteLine("      <Disabled>False</Disabled>");
-                        tempFile.WriteLine("      <Path>.\\" + arg + ".dll</Path>");
+                        tempFile.WriteLine("      <Path>.\\" + addonName + ".dll</Path>");
                         tempFile.WriteLine("   </Launch.Addon>");
                         tempFile.WriteLine("");
                         tempFile.WriteLine(line);
@@ -179,30 +179,30 @@ namespace WindowsApplication1
                 }
                 if (found == false)
                 {
-                    if(withBlock.FileExists(filePath.Trim()+".bak".Trim()))
-                        withBlock.DeleteFile(filePath.Trim()+".bak".Trim());
-                    withBlock.RenameFile(filePath.Trim(), "dll.xml.bak");
-                    withBlock.CopyFile(temp, (withBlock.GetParentPath(filePath) + "\\dll.xml".Trim()));
+                    if(fileSystem.FileExists(filePath.Trim()+".bak".Trim()))
+                        fileSystem.DeleteFile(filePath.Trim()+".bak".Trim());
+                    fileSystem.RenameFile(filePath.Trim(), "dll.xml.bak");
+                    fileSystem.CopyFile(temp, (fileSystem.GetParentPath(filePath) + "\\dll.xml".Trim()));
                 }
-                withBlock.DeleteFile(temp);
+                fileSystem.DeleteFile(temp);
                 }
 
 
-                if (string.Compare(additionalPath,"P3DV2",false) == 0 | string.Compare(additionalPath,"P3DV3",false) == 0 | string.Compare(additionalPath,"P3DV4",false) == 0)
+                if (string.Compare(simulator,"P3DV2",false) == 0 | string.Compare(simulator,"P3DV3",false) == 0 | string.Compare(simulator,"P3DV4",false) == 0)
                 {
                     filePath = "";
                     found = false;
-                    string progData = Environment.SystemDirectory;
-                    filePath = string.Format("{1}",progData, progData.Substring(0,1)) + ":\\ProgramData" + path.Trim();
-                    directory = string.Format("{1}", progData, progData.Substring(0, 1)) + ":\\ProgramData" + commonApp.Trim();
+                    string systemDirectory = Environment.SystemDirectory;
+                    filePath = string.Format("{1}",systemDirectory, systemDirectory.Substring(0,1)) + ":\\ProgramData" + path.Trim();
+                    directory = string.Format("{1}", systemDirectory, systemDirectory.Substring(0, 1)) + ":\\ProgramData" + simFolder.Trim();
                     line = "";
                     {
-                        var withBlock1 = MyProject.Computer.FileSystem;
-                        string temp = withBlock1.GetTempFileName().Trim();
-                        StreamWriter tempFile = withBlock1.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
-                        if (withBlock1.FileExists(filePath.Trim()) == false)
+                        var fileSystem = MyProject.Computer.FileSystem;
+                        string temp = fileSystem.GetTempFileName().Trim();
+                        StreamWriter tempFile = fileSystem.OpenTextFileWriter(temp, false, Encoding.GetEncoding("Windows-1252"));
+                        if (fileSystem.FileExists(filePath.Trim()) == false)
                         {
-                            StreamWriter writer = withBlock1.OpenTextFileWriter(filePath.Trim(), false);
+                            StreamWriter writer = fileSystem.OpenTextFileWriter(filePath.Trim(), false);
                             writer.WriteLine("<?xml version=\"1.0\" encoding=\"Windows-1252\"?>");
                             writer.WriteLine("");
                             writer.WriteLine("<SimBase.Document Type=\"Launch\" version=\"1,0\">");
@@ -215,12 +215,12 @@ namespace WindowsApplication1
                             writer.Close();
                         }
 
-                        using (var sr = withBlock1.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
+                        using (var sr = fileSystem.OpenTextFileReader(filePath.Trim(), Encoding.GetEncoding("Windows-1252")))
                         {
                         while (sr.EndOfStream == false)
                         {
                             line = sr.ReadLine();
-                            if (line.Contains(arg))
+                            if (line.Contains(addonName))
                             {
                                 found = true;
                             }
@@ -229,9 +229,9 @@ namespace WindowsApplication1
                             {
                                 tempFile.WriteLine("");
                                 tempFile.WriteLine("   <Launch.Addon>");
-                                tempFile.WriteLine("      <Name>" + arg + "</Name>");
+                                tempFile.WriteLine("      <Name>" + addonName + "</Name>");
                                 tempFile.WriteLine("      <Disabled>False</Disabled>");
-                                tempFile.WriteLine("      <Path>.\\" + arg + ".dll</Path>");
+                                tempFile.WriteLine("      <Path>.\\" + addonName + ".dll</Path>");
                                 tempFile.WriteLine("   </Launch.Addon>");
                                 tempFile.WriteLine("");
                                 tempFile.WriteLine(line);
@@ -246,12 +246,12 @@ namespace WindowsApplication1
                         }
                         if (found == false)
                         {
-                            if (withBlock1.FileExists(filePath.Trim() + ".bak".Trim()))
-                                withBlock1.DeleteFile(filePath.Trim() + ".bak".Trim());
-                            withBlock1.RenameFile(filePath.Trim(), "dll.xml.bak");
-                            withBlock1.CopyFile(temp, (withBlock1.GetParentPath(filePath) + "\\dll.xml".Trim()));
+                            if (fileSystem.FileExists(filePath.Trim() + ".bak".Trim()))
+                                fileSystem.DeleteFile(filePath.Trim() + ".bak".Trim());
+                            fileSystem.RenameFile(filePath.Trim(), "dll.xml.bak");
+                            fileSystem.CopyFile(temp, (fileSystem.GetParentPath(filePath) + "\\dll.xml".Trim()));
                         }
-                        withBlock1.DeleteFile(temp);
+                        fileSystem.DeleteFile(temp);
                     }
                 }
 
