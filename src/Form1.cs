@@ -82,7 +82,7 @@ namespace WindowsApplication1
                     simulator = argument;
                 if (i == 1)
                     addonName = argument;
-                i = (i + 1);
+                i++;
             }
 
             if (string.Compare(simulator,"FSX",false)==0)
@@ -179,10 +179,10 @@ namespace WindowsApplication1
                 }
                 if (found == false)
                 {
-                    if(fileSystem.FileExists(filePath.Trim()+".bak".Trim()))
-                        fileSystem.DeleteFile(filePath.Trim()+".bak".Trim());
+                    if(fileSystem.FileExists(filePath.Trim()+".bak"))
+                        fileSystem.DeleteFile(filePath.Trim()+".bak");
                     fileSystem.RenameFile(filePath.Trim(), "dll.xml.bak");
-                    fileSystem.CopyFile(temp, (fileSystem.GetParentPath(filePath) + "\\dll.xml".Trim()));
+                    fileSystem.CopyFile(temp, fileSystem.GetParentPath(filePath) + "\\dll.xml");
                 }
                 fileSystem.DeleteFile(temp);
                 }
@@ -190,12 +190,10 @@ namespace WindowsApplication1
 
                 if (string.Compare(simulator,"P3DV2",false) == 0 | string.Compare(simulator,"P3DV3",false) == 0 | string.Compare(simulator,"P3DV4",false) == 0)
                 {
-                    filePath = "";
                     found = false;
                     string systemDirectory = Environment.SystemDirectory;
-                    filePath = string.Format("{1}",systemDirectory, systemDirectory.Substring(0,1)) + ":\\ProgramData" + path.Trim();
-                    directory = string.Format("{1}", systemDirectory, systemDirectory.Substring(0, 1)) + ":\\ProgramData" + simFolder.Trim();
-                    line = "";
+                    filePath = systemDirectory.Substring(0, 1) + ":\\ProgramData" + path.Trim();
+                    directory = systemDirectory.Substring(0, 1) + ":\\ProgramData" + simFolder.Trim();
                     {
                         var fileSystem = MyProject.Computer.FileSystem;
                         string temp = fileSystem.GetTempFileName().Trim();
@@ -246,10 +244,10 @@ namespace WindowsApplication1
                         }
                         if (found == false)
                         {
-                            if (fileSystem.FileExists(filePath.Trim() + ".bak".Trim()))
-                                fileSystem.DeleteFile(filePath.Trim() + ".bak".Trim());
+                            if (fileSystem.FileExists(filePath.Trim() + ".bak"))
+                                fileSystem.DeleteFile(filePath.Trim() + ".bak");
                             fileSystem.RenameFile(filePath.Trim(), "dll.xml.bak");
-                            fileSystem.CopyFile(temp, (fileSystem.GetParentPath(filePath) + "\\dll.xml".Trim()));
+                            fileSystem.CopyFile(temp, fileSystem.GetParentPath(filePath) + "\\dll.xml");
                         }
                         fileSystem.DeleteFile(temp);
                     }
@@ -260,8 +258,7 @@ namespace WindowsApplication1
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception UpdateAddonXML = ex;
-                MessageBox.Show(UpdateAddonXML.Message);
+                MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
 
